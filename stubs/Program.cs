@@ -56,11 +56,10 @@ namespace Services
 
     class Program
     {
-        static ServiceHost Open(ServiceHost host, Type contract, string address)
+        static void Open(ServiceHost host, Type contract, string address)
         {
             host.AddServiceEndpoint(contract, new BasicHttpBinding(), address);
             host.Open();
-            return host;
         }
 
         static void Main(string[] args)

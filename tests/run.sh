@@ -8,7 +8,7 @@ mono stubs/bin/Debug/net48/Services.exe > "$log" 2>&1 &
 pid=$!
 for _ in $(seq 60); do grep -q "Services ready" "$log" && break; sleep 0.5; done
 mapfile -t out < <(timeout 60 mono src/bin/Debug/net48/WCFClient.exe)
-kill "$pid"
+kill "$pid"; rm -f "$log"
 passed=0 failed=0
 check() {
   if [[ $2 == "$3" ]]; then passed=$((passed + 1)); else failed=$((failed + 1)); echo "FAIL: $1: got '$2', want '$3'"; fi
